@@ -580,14 +580,17 @@ namespace ExerciseLog
       // menuItem3
       // 
       this.menuItem3.Text = "Encyclopedia";
+      this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
       // 
       // menuItem6
       // 
       this.menuItem6.Text = "Logging";
+      this.menuItem6.Click += new System.EventHandler(this.menuItem6_Click);
       // 
       // menuItem5
       // 
       this.menuItem5.Text = "Statistics";
+      this.menuItem5.Click += new System.EventHandler(this.menuItem5_Click);
       // 
       // helpAbout
       // 
