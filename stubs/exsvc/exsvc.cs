@@ -143,11 +143,12 @@ namespace exsvc
     {
       double reps = 0, wgt = 0;
       int count = 0;
+      DateTime first = from == "" ? DateTime.MinValue : Day(from);
+      DateTime last = to == "" ? DateTime.MaxValue : Day(to);
       foreach(DataRow entry in data.Tables["entry"].Rows)
       {
         DateTime date = DateTime.Parse((String)entry["date"], CultureInfo.InvariantCulture).Date;
-        if(entry["uname"].Equals(uname) && entry["exname"].Equals(exname)
-          && (from == "" || date >= Day(from)) && (to == "" || date <= Day(to)))
+        if(entry["uname"].Equals(uname) && entry["exname"].Equals(exname) && date >= first && date <= last)
         {
           reps += Double.Parse((String)entry["reps"], CultureInfo.InvariantCulture);
           wgt += Double.Parse((String)entry["wgt"], CultureInfo.InvariantCulture);
