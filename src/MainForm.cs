@@ -296,8 +296,10 @@ namespace ExerciseLog
         pwdbox.Text = "";
         Cursor.Current = Cursors.Default;
       }
-      catch(Exception)
+      catch(Exception ex)
       {
+        badlabel.Text = ex.Message;
+        Cursor.Current = Cursors.Default;
       }
     }
 
@@ -315,8 +317,11 @@ namespace ExerciseLog
         exselectset();
         Cursor.Current = Cursors.Default;
       }
-      catch(Exception)
+      catch(Exception ex)
       {
+        badlabel.Text = ex.Message;
+        badlabel.Visible = true;
+        Cursor.Current = Cursors.Default;
       }
     }
 
@@ -349,8 +354,10 @@ namespace ExerciseLog
           +" reps @ "+goals.Tables["reps"].Rows[0].ItemArray[1].ToString()+" lbs.";
         Cursor.Current = Cursors.Default;
       }
-      catch(Exception)
+      catch(Exception ex)
       {
+        insertinglbl.Text = ex.Message;
+        Cursor.Current = Cursors.Default;
       }
     }
 
@@ -437,8 +444,11 @@ namespace ExerciseLog
         wgtbox.Text = "";
         Cursor.Current = Cursors.Default;
       }
-      catch(Exception)
+      catch(Exception ex)
       {
+        badlabel.Text = ex.Message;
+        badlabel.Visible = true;
+        Cursor.Current = Cursors.Default;
       }
     }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using ExerciseLog;
@@ -89,6 +90,45 @@ public class MainFormTests
     }
   }
 
+  // Points the proxy's requests, while down is set, at a port where no service listens.
+  class Redirect : IWebRequestCreate
+  {
+    public static bool down = false;
+
+    public WebRequest Create(Uri uri)
+    {
+      return WebRequest.CreateDefault(down ? new Uri("http://localhost:8039/exsvc.asmx") : uri);
+    }
+  }
+
+  static MainFormTests()
+  {
+    WebRequest.RegisterPrefix("http://localhost:8031/", new Redirect());
+  }
+
+  [Fact]
+  public void FailedCallsAreShown()
+  {
+    using(MainForm form = Login("sam", "lift"))
+    {
+      Redirect.down = true;
+      try
+      {
+        form.listbutton_Click(null, EventArgs.Empty);
+        Assert.True(form.badlabel.Visible);
+        Assert.StartsWith("Error: ConnectFailure", form.badlabel.Text);
+        form.logoutbutton_Click(null, EventArgs.Empty);
+        form.pwdbox.Text = "lift";
+        form.getbutton_Click(null, EventArgs.Empty);
+        Assert.StartsWith("Error: ConnectFailure", form.badlabel.Text);
+      }
+      finally
+      {
+        Redirect.down = false;
+      }
+    }
+  }
+
   [Fact]
   public void ListShowsExercises()
   {
@@ -121,6 +161,10 @@ public class MainFormTests
       form.selectbutton_Click(null, EventArgs.Empty);
       Enter(form, "6", "20");
       Enter(form, "8", "40");
+      Enter(form, "7.5", "20");
+      Assert.Equal("Input string was not in a correct format.", form.badlabel.Text);
+      Assert.True(form.badlabel.Visible);
+      Assert.Equal("7.5", form.repsbox.Text);
       Enter(form, "5", "");
       Assert.Equal("Enter values for both reps and weight.", form.badlabel.Text);
       Assert.Equal("", form.repsbox.Text);
