@@ -38,12 +38,12 @@ namespace ExerciseLog
     public System.Windows.Forms.Button statbutton;
     public System.Windows.Forms.Label avgreps;
     public System.Windows.Forms.Label avgwgt;
-    public System.Windows.Forms.MenuItem menuItem1;
+    public System.Windows.Forms.MenuItem menuTools;
     public System.Windows.Forms.MenuItem webenc;
-    public System.Windows.Forms.MenuItem menuItem2;
-    public System.Windows.Forms.MenuItem menuItem3;
-    public System.Windows.Forms.MenuItem menuItem5;
-    public System.Windows.Forms.MenuItem menuItem6;
+    public System.Windows.Forms.MenuItem helpTopics;
+    public System.Windows.Forms.MenuItem helpEncyclopedia;
+    public System.Windows.Forms.MenuItem helpStatistics;
+    public System.Windows.Forms.MenuItem helpLogging;
     public System.Windows.Forms.MenuItem helptip;
     public System.Boolean insert = false;
     public System.String exname = "";
@@ -466,32 +466,32 @@ namespace ExerciseLog
       Cursor.Current = Cursors.Default;
     }
 
-    public void menuItem2_Click(object sender, EventArgs e)
+    public void helpTopics_Click(object sender, EventArgs e)
     {
     }
 
-    public void menuItem3_Click(object sender, EventArgs e)
+    public void helpEncyclopedia_Click(object sender, EventArgs e)
     {
       MessageBox.Show("Click Tools->Encyclopedia to bring up the mobile Exercise Encylopedia website.  You can"+
         " view the same exercise info available on the normal site.", "Encyclopedia Help",
         MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1); 
     }
 
-    public void menuItem6_Click(object sender, EventArgs e)
+    public void helpLogging_Click(object sender, EventArgs e)
     {
       MessageBox.Show("Select a routine and exercise, then enter how many reps you did and the weight used."+
         " An entry will be created in your log, which you can view on the website.", "About Box", 
         MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1); 
     }
 
-    public void menuItem5_Click(object sender, EventArgs e)
+    public void helpStatistics_Click(object sender, EventArgs e)
     {
       MessageBox.Show("Enter a date range (or leave blank for all dates) to see your average performance for an"+
         " exercise, compared with the goals you set in your routine.", "About Box", 
         MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1); 
     }
 
-    public void menuItem1_Click(object sender, EventArgs e)
+    public void menuTools_Click(object sender, EventArgs e)
     {
     }
 
@@ -505,14 +505,14 @@ namespace ExerciseLog
       this.mainMenu1 = new System.Windows.Forms.MainMenu();
       this.menuFile = new System.Windows.Forms.MenuItem();
       this.fileExit = new System.Windows.Forms.MenuItem();
-      this.menuItem1 = new System.Windows.Forms.MenuItem();
+      this.menuTools = new System.Windows.Forms.MenuItem();
       this.webenc = new System.Windows.Forms.MenuItem();
       this.helptip = new System.Windows.Forms.MenuItem();
       this.menuHelp = new System.Windows.Forms.MenuItem();
-      this.menuItem2 = new System.Windows.Forms.MenuItem();
-      this.menuItem3 = new System.Windows.Forms.MenuItem();
-      this.menuItem6 = new System.Windows.Forms.MenuItem();
-      this.menuItem5 = new System.Windows.Forms.MenuItem();
+      this.helpTopics = new System.Windows.Forms.MenuItem();
+      this.helpEncyclopedia = new System.Windows.Forms.MenuItem();
+      this.helpLogging = new System.Windows.Forms.MenuItem();
+      this.helpStatistics = new System.Windows.Forms.MenuItem();
       this.helpAbout = new System.Windows.Forms.MenuItem();
       this.getbutton = new System.Windows.Forms.Button();
       this.usrbox = new System.Windows.Forms.TextBox();
@@ -541,7 +541,7 @@ namespace ExerciseLog
       // 
       this.mainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
                                                                               this.menuFile,
-                                                                              this.menuItem1,
+                                                                              this.menuTools,
                                                                               this.menuHelp});
       // 
       // menuFile
@@ -555,12 +555,12 @@ namespace ExerciseLog
       this.fileExit.Text = "Exit";
       this.fileExit.Click += new System.EventHandler(this.fileExit_Click);
       // 
-      // menuItem1
+      // menuTools
       // 
-      this.menuItem1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+      this.menuTools.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
                                                                               this.webenc,
                                                                               this.helptip});
-      this.menuItem1.Text = "Tools";
+      this.menuTools.Text = "Tools";
       // 
       // webenc
       // 
@@ -575,32 +575,32 @@ namespace ExerciseLog
       // menuHelp
       // 
       this.menuHelp.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-                                                                             this.menuItem2,
+                                                                             this.helpTopics,
                                                                              this.helpAbout});
       this.menuHelp.Text = "Help";
       // 
-      // menuItem2
+      // helpTopics
       // 
-      this.menuItem2.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-                                                                              this.menuItem3,
-                                                                              this.menuItem6,
-                                                                              this.menuItem5});
-      this.menuItem2.Text = "Help Topics";
+      this.helpTopics.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+                                                                              this.helpEncyclopedia,
+                                                                              this.helpLogging,
+                                                                              this.helpStatistics});
+      this.helpTopics.Text = "Help Topics";
       // 
-      // menuItem3
+      // helpEncyclopedia
       // 
-      this.menuItem3.Text = "Encyclopedia";
-      this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
+      this.helpEncyclopedia.Text = "Encyclopedia";
+      this.helpEncyclopedia.Click += new System.EventHandler(this.helpEncyclopedia_Click);
       // 
-      // menuItem6
+      // helpLogging
       // 
-      this.menuItem6.Text = "Logging";
-      this.menuItem6.Click += new System.EventHandler(this.menuItem6_Click);
+      this.helpLogging.Text = "Logging";
+      this.helpLogging.Click += new System.EventHandler(this.helpLogging_Click);
       // 
-      // menuItem5
+      // helpStatistics
       // 
-      this.menuItem5.Text = "Statistics";
-      this.menuItem5.Click += new System.EventHandler(this.menuItem5_Click);
+      this.helpStatistics.Text = "Statistics";
+      this.helpStatistics.Click += new System.EventHandler(this.helpStatistics_Click);
       // 
       // helpAbout
       // 

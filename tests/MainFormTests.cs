@@ -259,9 +259,9 @@ public class MainFormTests
   {
     using(MainForm form = new MainForm())
     {
-      Assert.Equal(new object[] {"Encyclopedia Help"}, Boxes(form.menuItem3.PerformClick).ToArray());
-      Assert.Equal(new object[] {"About Box"}, Boxes(form.menuItem6.PerformClick).ToArray());
-      Assert.Equal(new object[] {"About Box"}, Boxes(form.menuItem5.PerformClick).ToArray());
+      Assert.Equal(new object[] {"Encyclopedia Help"}, Boxes(form.helpEncyclopedia.PerformClick).ToArray());
+      Assert.Equal(new object[] {"About Box"}, Boxes(form.helpLogging.PerformClick).ToArray());
+      Assert.Equal(new object[] {"About Box"}, Boxes(form.helpStatistics.PerformClick).ToArray());
     }
   }
 
