@@ -18,8 +18,8 @@ namespace ExerciseLog
     public System.Windows.Forms.Button getbutton;
     public System.Windows.Forms.TextBox usrbox;
     public System.Windows.Forms.TextBox pwdbox;
-    public System.Windows.Forms.Label label1;
-    public System.Windows.Forms.Label label2;
+    public System.Windows.Forms.Label usrlbl;
+    public System.Windows.Forms.Label pwdlbl;
     public System.Windows.Forms.Label badlabel;
     public System.Windows.Forms.Label instructions;
     public System.Windows.Forms.ListBox rtlist;
@@ -152,8 +152,8 @@ namespace ExerciseLog
      wgtbox.Visible = false;
      avgreps.Visible = false;
      avgwgt.Visible = false;
-     label1.Visible = true;
-     label2.Visible = true;
+     usrlbl.Visible = true;
+     pwdlbl.Visible = true;
      badlabel.Visible = true;
      badlabel.Text = "";
      getbutton.Visible = true;
@@ -169,8 +169,8 @@ namespace ExerciseLog
     public void rtselectset()
     {
       badlabel.Text = ""; 
-      label1.Visible = false;
-      label2.Visible = false;
+      usrlbl.Visible = false;
+      pwdlbl.Visible = false;
       badlabel.Visible = false;
       usrbox.Visible = false;
       pwdbox.Visible = false;
@@ -517,8 +517,8 @@ namespace ExerciseLog
       this.getbutton = new System.Windows.Forms.Button();
       this.usrbox = new System.Windows.Forms.TextBox();
       this.pwdbox = new System.Windows.Forms.TextBox();
-      this.label1 = new System.Windows.Forms.Label();
-      this.label2 = new System.Windows.Forms.Label();
+      this.usrlbl = new System.Windows.Forms.Label();
+      this.pwdlbl = new System.Windows.Forms.Label();
       this.rtlist = new System.Windows.Forms.ListBox();
       this.badlabel = new System.Windows.Forms.Label();
       this.instructions = new System.Windows.Forms.Label();
@@ -627,17 +627,17 @@ namespace ExerciseLog
       this.pwdbox.Size = new System.Drawing.Size(80, 22);
       this.pwdbox.Text = "";
       // 
-      // label1
+      // usrlbl
       // 
-      this.label1.Location = new System.Drawing.Point(16, 112);
-      this.label1.Size = new System.Drawing.Size(64, 24);
-      this.label1.Text = "CU UserID";
+      this.usrlbl.Location = new System.Drawing.Point(16, 112);
+      this.usrlbl.Size = new System.Drawing.Size(64, 24);
+      this.usrlbl.Text = "CU UserID";
       // 
-      // label2
+      // pwdlbl
       // 
-      this.label2.Location = new System.Drawing.Point(16, 144);
-      this.label2.Size = new System.Drawing.Size(56, 24);
-      this.label2.Text = "Password";
+      this.pwdlbl.Location = new System.Drawing.Point(16, 144);
+      this.pwdlbl.Size = new System.Drawing.Size(56, 24);
+      this.pwdlbl.Text = "Password";
       // 
       // rtlist
       // 
@@ -777,8 +777,8 @@ namespace ExerciseLog
       this.Controls.Add(this.instructions);
       this.Controls.Add(this.badlabel);
       this.Controls.Add(this.rtlist);
-      this.Controls.Add(this.label2);
-      this.Controls.Add(this.label1);
+      this.Controls.Add(this.pwdlbl);
+      this.Controls.Add(this.usrlbl);
       this.Controls.Add(this.pwdbox);
       this.Controls.Add(this.usrbox);
       this.Controls.Add(this.getbutton);
