@@ -10,7 +10,7 @@ namespace ExerciseLog
 	{
     public System.String uname = "";
     public System.String rname = "";
-    public System.Int32 i = 0;
+    public System.Int32 tipnum = 0;
     public System.Windows.Forms.MenuItem menuFile;
     public System.Windows.Forms.MenuItem menuHelp;
     public System.Windows.Forms.MenuItem fileExit;
@@ -83,10 +83,10 @@ namespace ExerciseLog
     {
       // The tip index wraps back to 0 after the tenth tip, so repeated clicks cycle through cases
       // 0 to 9 in order.
-      if(i==10)
-        i=0;
+      if(tipnum==10)
+        tipnum=0;
       String tip = "";
-      switch(i)
+      switch(tipnum)
       {
         case 0:
           tip = "Use less weight if you can't do a full set.";
@@ -120,7 +120,7 @@ namespace ExerciseLog
           break;
       }
       // The index advances after the tip is picked, so the next click shows the following tip.
-      i++;
+      tipnum++;
       MessageBox.Show (tip, "Exercise Tips", 
         MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1); 
     }

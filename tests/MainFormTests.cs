@@ -272,7 +272,7 @@ public class MainFormTests
     {
       for(int n = 0; n < 11; n++)
         Assert.Equal(new object[] {"Exercise Tips"}, Boxes(form.helptip.PerformClick).ToArray());
-      Assert.Equal(1, form.i);
+      Assert.Equal(1, form.tipnum);
     }
   }
 
