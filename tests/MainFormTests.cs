@@ -9,7 +9,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// The jobs of MainForm, run against the stand-in web service that tests/run starts.
+// What MainForm does, run against the stand-in web service that tests/run starts.
 public class MainFormTests
 {
   static MainForm Login(String user, String pwd)
